@@ -929,7 +929,7 @@ namespace HEX_Converter
                     while (res_up_cal_1[i] > pows * res_5_std_24[pos])
                     {
                         pos++;
-                        if (pos > 23)
+                        if (pos > 24)
                         {
                             pos = 0;
                             pows = pows * 10;
@@ -940,7 +940,7 @@ namespace HEX_Converter
                     {
                         res_up_standard_5[i] = pows * res_5_std_24[pos];
                     }
-                    else if (pos == 23)
+                    else if (pos == 24)
                     {
                         res_up_standard_5[i] = pows * res_5_std_24[pos];
                     }
@@ -978,7 +978,7 @@ namespace HEX_Converter
                     while (res_up_cal_1[i] > pows * res_1_std_113[pos])
                     {
                         pos++;
-                        if (pos > 113)
+                        if (pos > 114)
                         {
                             pos = 0;
                             pows = pows * 10;
@@ -989,7 +989,7 @@ namespace HEX_Converter
                     {
                         res_up_standard_1[i] = pows * res_1_std_113[pos];
                     }
-                    else if (pos == 113)
+                    else if (pos == 114)
                     {
                         res_up_standard_1[i] = pows * res_1_std_113[pos];
                     }
