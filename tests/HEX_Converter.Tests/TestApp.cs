@@ -23,8 +23,9 @@ namespace HEX_Converter.Tests
             Form1 form = new Form1();
             Settings1.Default.version_view = (string)field(form, "currunt_version");   //first-start note already seen
             form.Show();
-            // Form1_Load fills the diode list in the background; wait for it so it can't change inputs mid-test.
-            wait_for(() => find<ComboBox>(form, "comboBox_boost_test_diode").Items.Count > 0);
+            // Form1_Load fills the diode list, then checks the version, in the background: wait for its
+            // last step so it can't change inputs mid-test.
+            wait_for(() => find<Button>(form, "update_button").Text != "检查更新");
             TabControl tabs = find<TabControl>(form, "tabControl1");
             tabs.SelectedTab = tabs.TabPages[tab];
             return form;
