@@ -19,8 +19,13 @@ namespace HEX_Converter
         /// </summary>
         private void button_adkey_cal_Click(object sender, EventArgs e)
         {
-
-
+            // A pull-up that is not a number gives no table, only this note in the result box.
+            decimal res_up_input;
+            if (!decimal.TryParse(comboBox_adkey_upres.Text, out res_up_input))
+            {
+                textBox_adkey_resault.Text = "上拉电阻错误";
+                return;
+            }
 
             // Only the checked mode runs. If neither radio button is checked, the result box is
             // left as it was.
@@ -125,8 +130,7 @@ namespace HEX_Converter
                 // Because the formula scales with R0, each entry equals res_k_ratio_0_16[i] times
                 // the pull-up.
                 double[] res_up_cal_1 = new double[key_num];                                      //平均值1%计算理论值
-                // Convert.ToDecimal throws a FormatException when the combo box text is not a
-                // number. In that case nothing is written to the result box.
+                // The text was checked to be a number at the top of the handler.
                 res_up = Convert.ToDecimal(comboBox_adkey_upres.Text);
                 res_up_cal_1[0] = (double)res_up;
                 for (int i = 1; i < key_num; i++)
@@ -168,16 +172,24 @@ namespace HEX_Converter
                         }
                     }
 
-                    // pos 0 means the computed value is at or below the first entry of its decade,
-                    // so the first entry is taken directly. No smaller neighbour is looked at,
-                    // because pos - 1 would fall outside the array.
-                    if (pos == 0)
+                    // pos 0 at pows 1 means the computed value is at or below 1, so the first entry
+                    // is taken directly: there is no smaller standard value to look at.
+                    if (pos == 0 && pows == 1)
                     {
                         res_up_standard_5[i] = pows * res_5_std_24[pos];
                     }
-                    else if (pos == 23)
+                    else if (pos == 0)
                     {
-                        res_up_standard_5[i] = pows * res_5_std_24[pos];
+                        // The search wrapped into the next decade, so the lower neighbour is the
+                        // last entry of the decade below, pows / 10 * 9.1.
+                        if (((pows * res_5_std_24[pos]) - res_up_cal_1[i]) > (res_up_cal_1[i] - pows / 10 * res_5_std_24[23]))
+                        {
+                            res_up_standard_5[i] = pows / 10 * res_5_std_24[23];
+                        }
+                        else
+                        {
+                            res_up_standard_5[i] = pows * res_5_std_24[pos];
+                        }
                     }
                     else
                     {
@@ -228,13 +240,20 @@ namespace HEX_Converter
                         }
                     }
 
-                    if (pos == 0)
+                    if (pos == 0 && pows == 1)
                     {
                         res_up_standard_1[i] = pows * res_1_std_112[pos];
                     }
-                    else if (pos == 113)
+                    else if (pos == 0)
                     {
-                        res_up_standard_1[i] = pows * res_1_std_112[pos];
+                        if (((pows * res_1_std_112[pos]) - res_up_cal_1[i]) > (res_up_cal_1[i] - pows / 10 * res_1_std_112[113]))
+                        {
+                            res_up_standard_1[i] = pows / 10 * res_1_std_112[113];
+                        }
+                        else
+                        {
+                            res_up_standard_1[i] = pows * res_1_std_112[pos];
+                        }
                     }
                     else
                     {
@@ -839,13 +858,16 @@ namespace HEX_Converter
                 // is applied at res_up_cal_1.
                 res_up = (decimal)1.0;            //ADC上拉电阻值
                 ad_ratio_1_16 = new double[key_num + 1];
-                ad_ratio_1_16[0] = (double)0.0000;     //标准化ADC值，用于计算过程
+                ad_ratio_1_16[key_num - 1] = (double)0.0000;     //标准化ADC值，用于计算过程
 
                 //计算标准化ADC值，也就是占比数据，这里是均分的
-                for (int i = 1; i <= key_num; i++)
+                // Key k sits at index k - 1, as in the real ratios: the last key reads 0, and
+                // the idle column reads full scale.
+                for (int i = key_num - 2; i >= 0; i--)
                 {
-                    ad_ratio_1_16[i] = ad_ratio_1_16[i - 1] + (1.0000 / key_num);
+                    ad_ratio_1_16[i] = ad_ratio_1_16[i + 1] + (1.0000 / key_num);
                 }
+                ad_ratio_1_16[key_num] = 1.0000;
 
                 // This array has key_num + 1 entries. Index 0 is the pull-up, and indices 1 to
                 // key_num are the per-key resistors.
@@ -940,9 +962,18 @@ namespace HEX_Converter
                     {
                         res_up_standard_5[i] = pows * res_5_std_24[pos];
                     }
-                    else if (pos == 24)
+                    else if (pos == 1 && pows > 1)
                     {
-                        res_up_standard_5[i] = pows * res_5_std_24[pos];
+                        // After a wrap the entry below 1 is the last one of the decade below, not
+                        // the leading 0.
+                        if (((pows * res_5_std_24[pos]) - res_up_cal_1[i]) > (res_up_cal_1[i] - pows / 10 * res_5_std_24[24]))
+                        {
+                            res_up_standard_5[i] = pows / 10 * res_5_std_24[24];
+                        }
+                        else
+                        {
+                            res_up_standard_5[i] = pows * res_5_std_24[pos];
+                        }
                     }
                     else
                     {
@@ -989,9 +1020,16 @@ namespace HEX_Converter
                     {
                         res_up_standard_1[i] = pows * res_1_std_113[pos];
                     }
-                    else if (pos == 114)
+                    else if (pos == 1 && pows > 1)
                     {
-                        res_up_standard_1[i] = pows * res_1_std_113[pos];
+                        if (((pows * res_1_std_113[pos]) - res_up_cal_1[i]) > (res_up_cal_1[i] - pows / 10 * res_1_std_113[114]))
+                        {
+                            res_up_standard_1[i] = pows / 10 * res_1_std_113[114];
+                        }
+                        else
+                        {
+                            res_up_standard_1[i] = pows * res_1_std_113[pos];
+                        }
                     }
                     else
                     {
@@ -1327,9 +1365,6 @@ namespace HEX_Converter
                 calresault = calresault + "\r\n最佳ADC占比:      ";
                 for (int i = 0; i <= key_num; i++)                                  //输出实际电阻值比例,做结果输出
                 {
-                    // The ideal ratios run upward, 0 to 1, from index 0. The real ratios above are
-                    // ordered by key and run downward, so the two rows do not line up column for
-                    // column.
                     calresault = calresault + "  " + ad_ratio_1_16[i].ToString("f2");
                     if ((ad_ratio_1_16[i].ToString("f2")).Length < datalen[i])
                     {

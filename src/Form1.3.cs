@@ -36,9 +36,9 @@ namespace HEX_Converter
 
         private void button_jcom_MouseHover(object sender, EventArgs e)
         {
-            // A new ToolTip is made on each hover. Its delays are in milliseconds: it shows after
-            // 0.5 s and stays up for 5 s.
-            ToolTip toolTip = new ToolTip
+            // One ToolTip is made at the first hover and then shared. Its delays are in
+            // milliseconds: it shows after 0.5 s and stays up for 5 s.
+            ToolTip toolTip = hover_toolTip = hover_toolTip ?? new ToolTip
             {
                 AutoPopDelay = 5000,
                 InitialDelay = 500,
@@ -51,7 +51,7 @@ namespace HEX_Converter
 
         private void textBox1_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip = new ToolTip
+            ToolTip toolTip = hover_toolTip = hover_toolTip ?? new ToolTip
             {
                 AutoPopDelay = 5000,
                 InitialDelay = 500,

@@ -68,8 +68,8 @@ namespace HEX_Converter
         }
         /// <summary>
         /// Shows or hides a tab page by name: true detaches the page from tabControl1, false
-        /// attaches it back. Any exception, such as a name not found among the current pages, is
-        /// swallowed, so a call never stops the caller.
+        /// attaches it back, found among all the pages the form was built with. Any exception,
+        /// such as a name not found, is swallowed, so a call never stops the caller.
         /// </summary>
         private void hide_tabcontrol1_tabpage(String TabPagesname, bool value)
         {
@@ -77,7 +77,7 @@ namespace HEX_Converter
             {
                 if (value == false)
                 {
-                    this.tabControl1.TabPages[TabPagesname].Parent = this.tabControl1;
+                    tabpages_all.First(page => page.Name == TabPagesname).Parent = this.tabControl1;
                 }
                 else
                 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 
@@ -24,9 +25,13 @@ namespace HEX_Converter
         private byte[] seg_normal = { 0x3F, 0x06, 0x5B, 0x4F, 0x66, 0x6D, 0x7D, 0x07, 0x7F, 0x6F, 0x77, 0x7C, 0x39, 0x5E, 0x79, 0x71 };
         private string[] seg_str = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "A", "b", "C", "d", "E", "F" };
 
+        private TabPage[] tabpages_all;    //全部选项卡, 隐藏的选项卡已不在TabPages中, 重新显示时从这里找
+        private ToolTip hover_toolTip;      //悬停提示, 第一次悬停时创建, 之后共用
+
         public Form1()
         {
             InitializeComponent();
+            tabpages_all = tabControl1.TabPages.Cast<TabPage>().ToArray();
         }
 
         #region 服务器数据库

@@ -122,10 +122,11 @@ namespace HEX_Converter
                 parts[i] = a[i]+"/整流电流:"+ b	[i]+"/压降:"+	c[i]+"/反向耐压:"+ d[i];
             parts[a.Length] = "自定义";
 
-            Control.CheckForIllegalCrossThreadCalls = false;
-            this.comboBox_boost_test_diode.DataSource = parts;
-            try { comboBox_boost_test_diode.SelectedIndex = 0; } catch { }
-            Control.CheckForIllegalCrossThreadCalls = true;
+            this.Invoke((Action)(() =>    //列表在后台读取, 控件只在界面线程中修改
+            {
+                this.comboBox_boost_test_diode.DataSource = parts;
+                try { comboBox_boost_test_diode.SelectedIndex = 0; } catch { }
+            }));
 
         }
 

@@ -55,6 +55,19 @@ namespace HEX_Converter.Tests
                 Assert.Matches(@"^最佳计算阻值: +10000\.00 +3333\.33 +6666\.67 +20000\.00 *$", line(table, "最佳计算阻值:"));
                 Assert.Matches(@"^选取的阻值\(5%\): +10000\.00 +3300\.00 +6800\.00 +20000\.00 *$", line(table, "选取的阻值(5%):"));
                 Assert.Contains("无按下", line(table, "按键位号:"));
+
+                // With two keys R2 equals the pull-up. Each is nearer the lower standard value,
+                // also where that lies in the decade below (9.1k for 9500, 9.76k for 9800).
+                table = keypad_table(form, "radioButton_ADKEY_MODE_0", 2, "8300");
+                Assert.Matches(@"^选取的阻值\(5%\): +8300\.00 +8200\.00 *$", line(table, "选取的阻值(5%):"));
+                table = keypad_table(form, "radioButton_ADKEY_MODE_0", 2, "9500");
+                Assert.Matches(@"^选取的阻值\(5%\): +9500\.00 +9100\.00 *$", line(table, "选取的阻值(5%):"));
+                table = keypad_table(form, "radioButton_ADKEY_MODE_0", 2, "9600");
+                Assert.Matches(@"^选取的阻值\(1%\): +9600\.00 +9530\.00 *$", line(table, "选取的阻值(1%):"));
+                table = keypad_table(form, "radioButton_ADKEY_MODE_0", 2, "9800");
+                Assert.Matches(@"^选取的阻值\(1%\): +9800\.00 +9760\.00 *$", line(table, "选取的阻值(1%):"));
+
+                Assert.Equal("上拉电阻错误", keypad_table(form, "radioButton_ADKEY_MODE_0", 4, "10k"));
             }
         }
 
@@ -72,6 +85,15 @@ namespace HEX_Converter.Tests
                 Assert.Matches(@"^选取的阻值\(5%\): +9000\.00 +9100\.00 +0\.00 *$", line(table, "选取的阻值(5%):"));
                 table = keypad_table(form, "radioButton_ADKEY_MODE_1", 2, "9700");
                 Assert.Matches(@"^选取的阻值\(1%\): +9700\.00 +9760\.00 +0\.00 *$", line(table, "选取的阻值(1%):"));
+                // Nearer the lower value: 8.2k, 9.53k, and across the decade's end 9.1k and 9.76k, not the leading 0.
+                table = keypad_table(form, "radioButton_ADKEY_MODE_1", 2, "8300");
+                Assert.Matches(@"^选取的阻值\(5%\): +8300\.00 +8200\.00 +0\.00 *$", line(table, "选取的阻值(5%):"));
+                table = keypad_table(form, "radioButton_ADKEY_MODE_1", 2, "9600");
+                Assert.Matches(@"^选取的阻值\(1%\): +9600\.00 +9530\.00 +0\.00 *$", line(table, "选取的阻值(1%):"));
+                table = keypad_table(form, "radioButton_ADKEY_MODE_1", 2, "9500");
+                Assert.Matches(@"^选取的阻值\(5%\): +9500\.00 +9100\.00 +0\.00 *$", line(table, "选取的阻值(5%):"));
+                table = keypad_table(form, "radioButton_ADKEY_MODE_1", 2, "9800");
+                Assert.Matches(@"^选取的阻值\(1%\): +9800\.00 +9760\.00 +0\.00 *$", line(table, "选取的阻值(1%):"));
             }
         }
 
@@ -167,6 +189,11 @@ namespace HEX_Converter.Tests
                 Assert.Null(tabs.TabPages["seg_tabPage"]);
                 Assert.Null(tabs.TabPages["AutoKeyMouse"]);
                 Assert.NotNull(tabs.TabPages["tabPage_DCDC_cal"]);
+
+                // Ticked again in the dialog: the page comes back without a restart.
+                Settings1.Default.Tabc_seg_visable = true;
+                call(form, "update_tabc");
+                Assert.NotNull(tabs.TabPages["seg_tabPage"]);
             }
             Settings1.Default.Reset();
         }
