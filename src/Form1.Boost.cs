@@ -569,7 +569,7 @@ namespace HEX_Converter
             update_boost_cal_note();
         }
 
-        private void numericUpDown_L_inductor_ValueChanged_1(object sender, EventArgs e)
+        private void numericUpDown_L_inductor_ValueChanged(object sender, EventArgs e)
         {
             update_boost_cal_note();
         }
@@ -584,7 +584,7 @@ namespace HEX_Converter
         /// 'A' and '-', so a label shaped like X-10uH-2A yields "10" at index 1 and "2" at index 3.
         /// "自定义" keeps the current values, and a label with fewer parts is ignored.
         /// </summary>
-        private void comboBox_boost_inductor_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void comboBox_boost_inductor_SelectedIndexChanged(object sender, EventArgs e)
         {
             String vstr = this.comboBox_boost_inductor.Text;
             if (vstr != "自定义")

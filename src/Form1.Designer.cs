@@ -385,7 +385,7 @@ namespace HEX_Converter
             this.textBox_conv.Size = new Size(310, 21);
             this.textBox_conv.TabIndex = 0;
             this.textBox_conv.TextChanged += new EventHandler(this.textBox_conv_TextChanged);
-            this.textBox_conv.MouseHover += new EventHandler(this.textBox1_MouseHover);
+            this.textBox_conv.MouseHover += new EventHandler(this.textBox_conv_MouseHover);
             // 
             // checkBox_onTop
             // 
@@ -728,7 +728,7 @@ namespace HEX_Converter
             this.pictureBox2.SizeMode = PictureBoxSizeMode.Zoom;
             this.pictureBox2.TabIndex = 6;
             this.pictureBox2.TabStop = false;
-            this.pictureBox2.Click += new EventHandler(this.pictureBox2_Click_1);
+            this.pictureBox2.Click += new EventHandler(this.pictureBox2_Click);
             // 
             // textBox_adkey_resault
             // 
@@ -1426,7 +1426,7 @@ namespace HEX_Converter
             "CD105-100uH-1.2A",
             "SRR1260-4.7uH-8A",
             "自定义"});
-            this.comboBox_boost_inductor.SelectedIndexChanged += new EventHandler(this.comboBox_boost_inductor_SelectedIndexChanged_1);
+            this.comboBox_boost_inductor.SelectedIndexChanged += new EventHandler(this.comboBox_boost_inductor_SelectedIndexChanged);
             // 
             // label_boost_8
             // 
@@ -1445,7 +1445,7 @@ namespace HEX_Converter
             this.numericUpDown_L_inductor.Size = new Size(70, 21);
             this.numericUpDown_L_inductor.TabIndex = 18;
             this.numericUpDown_L_inductor.Value = new decimal(new int[] { 10, 0, 0, 0 });
-            this.numericUpDown_L_inductor.ValueChanged += new EventHandler(this.numericUpDown_L_inductor_ValueChanged_1);
+            this.numericUpDown_L_inductor.ValueChanged += new EventHandler(this.numericUpDown_L_inductor_ValueChanged);
             // 
             // label_boost_9
             // 
@@ -1599,7 +1599,7 @@ namespace HEX_Converter
             this.update_button.TabIndex = 0;
             this.update_button.Text = "检查更新";
             this.update_button.UseVisualStyleBackColor = true;
-            this.update_button.Click += new EventHandler(this.button1_Click);
+            this.update_button.Click += new EventHandler(this.update_button_Click);
             // 
             // download_second_button
             // 
@@ -1619,7 +1619,7 @@ namespace HEX_Converter
             this.download_led_button.TabIndex = 2;
             this.download_led_button.Text = "下载LED代码查询工具";
             this.download_led_button.UseVisualStyleBackColor = true;
-            this.download_led_button.Click += new EventHandler(this.button1_Click_1);
+            this.download_led_button.Click += new EventHandler(this.download_led_button_Click);
             // 
             // button_Keilv5c51
             // 

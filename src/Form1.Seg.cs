@@ -9,7 +9,7 @@ namespace HEX_Converter
     public partial class Form1 : Form
     {
 
-        private void pictureBox2_Click_1(object sender, EventArgs e)
+        private void pictureBox2_Click(object sender, EventArgs e)
         {
 
             // Opens only the wiring helper for the selected mode. The return statements keep a
@@ -49,7 +49,7 @@ namespace HEX_Converter
             toolTip.SetToolTip(button_jcom, "最好用的uart串口数据解析工具");
         }
 
-        private void textBox1_MouseHover(object sender, EventArgs e)
+        private void textBox_conv_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip = hover_toolTip = hover_toolTip ?? new ToolTip
             {
@@ -78,7 +78,7 @@ namespace HEX_Converter
             textBox_conv.Focus();
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void download_led_button_Click(object sender, EventArgs e)
         {
             try
             {

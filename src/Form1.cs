@@ -10,7 +10,7 @@ namespace HEX_Converter
 {
     public partial class Form1 : Form
     {
-        private void button1_Click(object sender, EventArgs e)
+        private void update_button_Click(object sender, EventArgs e)
         {
             update_button.Text = "检查更新中...";
             try
