@@ -212,7 +212,7 @@ namespace HEX_Converter
 
                 // This holds one decade of the 1% values. It also contains several 5% values such
                 // as 1.1, 1.2 and 1.6, so coarser choices can appear in the 1% row too.
-                double[] res_1_std_112 = { 1, 1.02, 1.05, 1.07, 1.10, 1.13, 1.15, 1.18, 1.20, 1.21, 1.24, 1.27, 1.30, 1.33, 1.37, 1.40, 1.43, 1.47, 1.50,
+                double[] res_1_std_114 = { 1, 1.02, 1.05, 1.07, 1.10, 1.13, 1.15, 1.18, 1.20, 1.21, 1.24, 1.27, 1.30, 1.33, 1.37, 1.40, 1.43, 1.47, 1.50,
                     1.54, 1.58, 1.60, 1.62, 1.65, 1.69, 1.74, 1.78, 1.80, 1.82, 1.87, 1.91, 1.96, 2.0, 2.05, 2.10, 2.15, 2.20, 2.21, 2.26, 2.32, 2.37,
                     2.40, 2.43, 2.49, 2.55, 2.61, 2.67, 2.70, 2.74, 2.80, 2.87, 2.94, 3.0, 3.01, 3.09, 3.16, 3.24, 3.30, 3.32, 3.40, 3.48, 3.57, 3.6,
                     3.65, 3.74, 3.83, 3.90, 3.92, 4.02, 4.12, 4.22, 4.30, 4.32, 4.42, 4.53, 4.64, 4.70, 4.75, 4.87, 4.99, 5.10, 5.11, 5.23, 5.36, 5.49,
@@ -230,7 +230,7 @@ namespace HEX_Converter
                     int pows = 1;
                     // The search follows the same rules as the 5% search above: walk up through
                     // the decades, then take the nearer neighbour.
-                    while (res_up_cal_1[i] > pows * res_1_std_112[pos])
+                    while (res_up_cal_1[i] > pows * res_1_std_114[pos])
                     {
                         pos++;
                         if (pos > 113)
@@ -242,28 +242,28 @@ namespace HEX_Converter
 
                     if (pos == 0 && pows == 1)
                     {
-                        res_up_standard_1[i] = pows * res_1_std_112[pos];
+                        res_up_standard_1[i] = pows * res_1_std_114[pos];
                     }
                     else if (pos == 0)
                     {
-                        if (((pows * res_1_std_112[pos]) - res_up_cal_1[i]) > (res_up_cal_1[i] - pows / 10 * res_1_std_112[113]))
+                        if (((pows * res_1_std_114[pos]) - res_up_cal_1[i]) > (res_up_cal_1[i] - pows / 10 * res_1_std_114[113]))
                         {
-                            res_up_standard_1[i] = pows / 10 * res_1_std_112[113];
+                            res_up_standard_1[i] = pows / 10 * res_1_std_114[113];
                         }
                         else
                         {
-                            res_up_standard_1[i] = pows * res_1_std_112[pos];
+                            res_up_standard_1[i] = pows * res_1_std_114[pos];
                         }
                     }
                     else
                     {
-                        if (((pows * res_1_std_112[pos]) - res_up_cal_1[i]) > (res_up_cal_1[i] - pows * res_1_std_112[pos - 1]))
+                        if (((pows * res_1_std_114[pos]) - res_up_cal_1[i]) > (res_up_cal_1[i] - pows * res_1_std_114[pos - 1]))
                         {
-                            res_up_standard_1[i] = pows * res_1_std_112[pos - 1];
+                            res_up_standard_1[i] = pows * res_1_std_114[pos - 1];
                         }
                         else
                         {
-                            res_up_standard_1[i] = pows * res_1_std_112[pos];
+                            res_up_standard_1[i] = pows * res_1_std_114[pos];
                         }
                     }
                 }
@@ -992,7 +992,7 @@ namespace HEX_Converter
 
                 // The leading 0 serves the same purpose as in the 5% table: a zero resistor maps
                 // to 0.
-                double[] res_1_std_113 = { 0, 1, 1.02, 1.05, 1.07, 1.10, 1.13, 1.15, 1.18, 1.20, 1.21, 1.24, 1.27, 1.30, 1.33, 1.37, 1.40, 1.43, 1.47, 1.50,
+                double[] res_1_std_114 = { 0, 1, 1.02, 1.05, 1.07, 1.10, 1.13, 1.15, 1.18, 1.20, 1.21, 1.24, 1.27, 1.30, 1.33, 1.37, 1.40, 1.43, 1.47, 1.50,
                     1.54, 1.58, 1.60, 1.62, 1.65, 1.69, 1.74, 1.78, 1.80, 1.82, 1.87, 1.91, 1.96, 2.0, 2.05, 2.10, 2.15, 2.20, 2.21, 2.26, 2.32, 2.37,
                     2.40, 2.43, 2.49, 2.55, 2.61, 2.67, 2.70, 2.74, 2.80, 2.87, 2.94, 3.0, 3.01, 3.09, 3.16, 3.24, 3.30, 3.32, 3.40, 3.48, 3.57, 3.6,
                     3.65, 3.74, 3.83, 3.90, 3.92, 4.02, 4.12, 4.22, 4.30, 4.32, 4.42, 4.53, 4.64, 4.70, 4.75, 4.87, 4.99, 5.10, 5.11, 5.23, 5.36, 5.49,
@@ -1006,7 +1006,7 @@ namespace HEX_Converter
                 {
                     int pos = 0;
                     int pows = 1;
-                    while (res_up_cal_1[i] > pows * res_1_std_113[pos])
+                    while (res_up_cal_1[i] > pows * res_1_std_114[pos])
                     {
                         pos++;
                         if (pos > 114)
@@ -1018,28 +1018,28 @@ namespace HEX_Converter
 
                     if (pos == 0)
                     {
-                        res_up_standard_1[i] = pows * res_1_std_113[pos];
+                        res_up_standard_1[i] = pows * res_1_std_114[pos];
                     }
                     else if (pos == 1 && pows > 1)
                     {
-                        if (((pows * res_1_std_113[pos]) - res_up_cal_1[i]) > (res_up_cal_1[i] - pows / 10 * res_1_std_113[114]))
+                        if (((pows * res_1_std_114[pos]) - res_up_cal_1[i]) > (res_up_cal_1[i] - pows / 10 * res_1_std_114[114]))
                         {
-                            res_up_standard_1[i] = pows / 10 * res_1_std_113[114];
+                            res_up_standard_1[i] = pows / 10 * res_1_std_114[114];
                         }
                         else
                         {
-                            res_up_standard_1[i] = pows * res_1_std_113[pos];
+                            res_up_standard_1[i] = pows * res_1_std_114[pos];
                         }
                     }
                     else
                     {
-                        if (((pows * res_1_std_113[pos]) - res_up_cal_1[i]) > (res_up_cal_1[i] - pows * res_1_std_113[pos - 1]))
+                        if (((pows * res_1_std_114[pos]) - res_up_cal_1[i]) > (res_up_cal_1[i] - pows * res_1_std_114[pos - 1]))
                         {
-                            res_up_standard_1[i] = pows * res_1_std_113[pos - 1];
+                            res_up_standard_1[i] = pows * res_1_std_114[pos - 1];
                         }
                         else
                         {
-                            res_up_standard_1[i] = pows * res_1_std_113[pos];
+                            res_up_standard_1[i] = pows * res_1_std_114[pos];
                         }
                     }
                 }

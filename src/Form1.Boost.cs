@@ -703,8 +703,8 @@ namespace HEX_Converter
 
         private void button_boost_pcb_Click(object sender, EventArgs e)
         {
-            var Setting_form = new Form_boost_pic();
-            Setting_form.Show();
+            var form_boost_pic = new Form_boost_pic();
+            form_boost_pic.Show();
         }
 
         /// <summary>

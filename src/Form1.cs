@@ -113,14 +113,14 @@ namespace HEX_Converter
 
         private void startup_update_dcdc_diode_combox()
         {
-            string[] a = get_sql_varchar("cadence_lib", " * ", "DIODE", "Part_Type = 'Schottky(肖特基二极管)'", "Part_Number");
-            string[] b = get_sql_varchar("cadence_lib", " * ", "DIODE", "Part_Type = 'Schottky(肖特基二极管)'", "Max_Average_Forward_Rectified_Current");
-            string[] c = get_sql_varchar("cadence_lib", " * ", "DIODE", "Part_Type = 'Schottky(肖特基二极管)'", "Max_Forward_Voltage");
-            string[] d = get_sql_varchar("cadence_lib", " * ", "DIODE", "Part_Type = 'Schottky(肖特基二极管)'", "Max_RMS_Voltage");
-            string[] parts = new string[a.Length+1];
-            for (int i = 0; i < a.Length; i++)
-                parts[i] = a[i]+"/整流电流:"+ b	[i]+"/压降:"+	c[i]+"/反向耐压:"+ d[i];
-            parts[a.Length] = "自定义";
+            string[] part_number = get_sql_varchar("cadence_lib", " * ", "DIODE", "Part_Type = 'Schottky(肖特基二极管)'", "Part_Number");
+            string[] current = get_sql_varchar("cadence_lib", " * ", "DIODE", "Part_Type = 'Schottky(肖特基二极管)'", "Max_Average_Forward_Rectified_Current");
+            string[] forward_voltage = get_sql_varchar("cadence_lib", " * ", "DIODE", "Part_Type = 'Schottky(肖特基二极管)'", "Max_Forward_Voltage");
+            string[] rms_voltage = get_sql_varchar("cadence_lib", " * ", "DIODE", "Part_Type = 'Schottky(肖特基二极管)'", "Max_RMS_Voltage");
+            string[] parts = new string[part_number.Length+1];
+            for (int i = 0; i < part_number.Length; i++)
+                parts[i] = part_number[i]+"/整流电流:"+ current[i]+"/压降:"+ forward_voltage[i]+"/反向耐压:"+ rms_voltage[i];
+            parts[part_number.Length] = "自定义";
 
             this.Invoke((Action)(() =>    //列表在后台读取, 控件只在界面线程中修改
             {
