@@ -47,9 +47,9 @@ namespace HEX_Converter
                 // The chain is first solved with a normalized pull-up of 1.0, so res_k_ratio_0_16
                 // holds ratios. The real pull-up from the combo box is only applied later, at
                 // res_up_cal_1.
-                res_up = (decimal)1.0;            //ADC上拉电阻值
+                res_up = 1.0m;            //ADC上拉电阻值
                 ad_ratio_0_16 = new double[key_num + 1];
-                ad_ratio_0_16[0] = (double)0.0000;     //标准化ADC值，用于计算过程
+                ad_ratio_0_16[0] = 0.0000;     //标准化ADC值，用于计算过程
 
                 //计算标准化ADC值，也就是占比数据，这里是均分的
                 for (int i = 1; i <= key_num; i++)
@@ -685,9 +685,9 @@ namespace HEX_Converter
                 for (int i = 0; i <= key_num; i++)                                  //按键转换
                 {
                     calresault = calresault + "  " + keynum_num[i];
-                    if ((keynum_num[i]).ToString().Length < datalen[i])
+                    if ((keynum_num[i]).Length < datalen[i])
                     {
-                        for (int j = datalen[i] - keynum_num[i].ToString().Length; j > 0; j--)
+                        for (int j = datalen[i] - keynum_num[i].Length; j > 0; j--)
                         {
                             calresault = calresault + " ";
                         }
@@ -856,9 +856,9 @@ namespace HEX_Converter
 
                 // This normalized pull-up of 1.0 is used only for res_k_ratio_1_16. The real value
                 // is applied at res_up_cal_1.
-                res_up = (decimal)1.0;            //ADC上拉电阻值
+                res_up = 1.0m;            //ADC上拉电阻值
                 ad_ratio_1_16 = new double[key_num + 1];
-                ad_ratio_1_16[key_num - 1] = (double)0.0000;     //标准化ADC值，用于计算过程
+                ad_ratio_1_16[key_num - 1] = 0.0000;     //标准化ADC值，用于计算过程
 
                 //计算标准化ADC值，也就是占比数据，这里是均分的
                 // Key k sits at index k - 1, as in the real ratios: the last key reads 0, and
@@ -883,7 +883,7 @@ namespace HEX_Converter
                     // the top index downward, so the last resistor is 0. For key_num = 4 this
                     // gives R4 = 0, R3 = 0.3333, R2 = 1 and R1 = 3, with ratios of 0, 0.25, 0.5
                     // and 0.75.
-                    res_k_ratio_1_16[key_num + 1 - i] = (double)res_up * ((double)(i - 1) / (double)key_num) / (1.0 - ((double)(i - 1) / (double)key_num));
+                    res_k_ratio_1_16[key_num + 1 - i] = (double)res_up * ((double)(i - 1) / key_num) / (1.0 - ((double)(i - 1) / key_num));
                 }
 
                 //计算8bit ADC输出值
@@ -933,7 +933,7 @@ namespace HEX_Converter
 
                 for (int i = 1; i <= key_num; i++)
                 {
-                    res_up_cal_1[i] = (double)res_k_ratio_1_16[i] * (double)res_up;
+                    res_up_cal_1[i] = res_k_ratio_1_16[i] * (double)res_up;
                 }
 
                 // The leading 0 lets a computed value of 0 stop the search at pos 0 and take 0,
@@ -1050,10 +1050,10 @@ namespace HEX_Converter
                 ad_ratio_cal_1[0] = 0;
                 for (int i = 0; i < key_num - 1; i++)
                 {
-                    ad_ratio_cal_1[i] = (double)res_up_standard_1[i + 1] / ((double)res_up_standard_1[i + 1] + (double)res_up_standard_1[0]);
+                    ad_ratio_cal_1[i] = res_up_standard_1[i + 1] / (res_up_standard_1[i + 1] + res_up_standard_1[0]);
                 }
                 // The last key uses the highest resistor index, key_num.
-                ad_ratio_cal_1[key_num - 1] = (double)res_up_standard_1[key_num] / ((double)res_up_standard_1[key_num] + (double)res_up_standard_1[0]);
+                ad_ratio_cal_1[key_num - 1] = res_up_standard_1[key_num] / (res_up_standard_1[key_num] + res_up_standard_1[0]);
                 // The idle column is full scale, meaning the input is pulled fully up.
                 ad_ratio_cal_1[key_num] = 1.0000;
 
@@ -1062,7 +1062,7 @@ namespace HEX_Converter
                 // This covers the real 5% ratios, with the same index shift, key k at index k - 1.
                 for (int i = 0; i < key_num; i++)
                 {
-                    ad_ratio_cal_5[i] = (double)res_up_standard_5[i + 1] / ((double)res_up_standard_5[i + 1] + (double)res_up_standard_5[0]);
+                    ad_ratio_cal_5[i] = res_up_standard_5[i + 1] / (res_up_standard_5[i + 1] + res_up_standard_5[0]);
                 }
                 // The idle column is full scale for the 5% row as well.
                 ad_ratio_cal_5[key_num] = 1.00;
@@ -1163,7 +1163,7 @@ namespace HEX_Converter
                 string[] res_num = new string[key_num + 1];
                 for (int i = 0; i <= key_num; i++)
                 {
-                    res_num[i] = "R" + (i).ToString();
+                    res_num[i] = "R" + i.ToString();
                 }
                 keynum_num[key_num] = "无按下";
                 //对齐用的长度算法
@@ -1436,9 +1436,9 @@ namespace HEX_Converter
                 for (int i = 0; i <= key_num; i++)                                  //按键转换
                 {
                     calresault = calresault + "  " + keynum_num[i];
-                    if ((keynum_num[i]).ToString().Length < datalen[i])
+                    if ((keynum_num[i]).Length < datalen[i])
                     {
-                        for (int j = datalen[i] - keynum_num[i].ToString().Length; j > 0; j--)
+                        for (int j = datalen[i] - keynum_num[i].Length; j > 0; j--)
                         {
                             calresault = calresault + " ";
                         }

@@ -359,7 +359,7 @@ namespace HEX_Converter
                 
 
             }
-            catch (Exception ex)
+            catch
             {
 
             }
@@ -389,7 +389,7 @@ namespace HEX_Converter
                 double il_ripple_A1 = (vin / (fr * l_inductor)) * (1 - (vin / (vout + vd)));
 
                 double il_max_A1 = il_avg_A + il_ripple_A1 / 2;
-                double il_avg_ripple_percent = (double)(il_ripple_A1 / il_avg_A);
+                double il_avg_ripple_percent = il_ripple_A1 / il_avg_A;
                 text += "已知:" + System.Environment.NewLine +
                         "输入电压   = " + vin + "V " + System.Environment.NewLine +
                         "二极管压降 = " + vd + "V " + System.Environment.NewLine +
@@ -483,7 +483,7 @@ namespace HEX_Converter
                 }
                 textBox_boost1_cal.Text = text;
             }
-            catch (Exception ex)
+            catch
             {
 
             }
@@ -524,7 +524,7 @@ namespace HEX_Converter
                 // Assigning Value raises ValueChanged, which reruns update_boost_cal_note.
                 this.numericUpDown_boost_sel_vd.Value = va;
             }
-            catch (Exception ex)
+            catch
             {
                 this.numericUpDown_boost_sel_vd.Value = (decimal)0.7;
             }

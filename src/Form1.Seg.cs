@@ -127,9 +127,7 @@ namespace HEX_Converter
                     // The link is copied before asking the user, so it stays on the clipboard even
                     // if Cancel is chosen.
                     Clipboard.SetText(keilstr[0]);
-                    MessageBoxButtons messButton = MessageBoxButtons.OKCancel;
-
-                    if (MessageBox.Show(keilstr[0] + Environment.NewLine + "官方最新免注册下载链接已复制到剪切板, 是否立即使用默认浏览器下载?" + Environment.NewLine + "(使用迅雷下载可能会更快)", "立即下载", messButton) == DialogResult.OK)
+                    if (MessageBox.Show(keilstr[0] + Environment.NewLine + "官方最新免注册下载链接已复制到剪切板, 是否立即使用默认浏览器下载?" + Environment.NewLine + "(使用迅雷下载可能会更快)", "立即下载", MessageBoxButtons.OKCancel) == DialogResult.OK)
                     {
                         System.Diagnostics.Process.Start(keilstr[0]);
                     }
@@ -157,9 +155,7 @@ namespace HEX_Converter
                 else
                 {
                     Clipboard.SetText(keilstr[0]);
-                    MessageBoxButtons messButton = MessageBoxButtons.OKCancel;
-
-                    if (MessageBox.Show(keilstr[0] + Environment.NewLine + "官方最新免注册下载链接已复制到剪切板, 是否立即使用默认浏览器下载?" + Environment.NewLine + "(使用迅雷下载可能会更快)", "立即下载", messButton) == DialogResult.OK)
+                    if (MessageBox.Show(keilstr[0] + Environment.NewLine + "官方最新免注册下载链接已复制到剪切板, 是否立即使用默认浏览器下载?" + Environment.NewLine + "(使用迅雷下载可能会更快)", "立即下载", MessageBoxButtons.OKCancel) == DialogResult.OK)
                     {
                         System.Diagnostics.Process.Start(keilstr[0]);
                     }
@@ -207,13 +203,13 @@ namespace HEX_Converter
             {
                 // Shows the remapped value, not the raw seg_normal_value, so the text box matches
                 // the emitted table for the current pin order and display type.
-                strtmp = Convert.ToString(Convert.ToInt64(Get_Expin_Seg_Value(seg_normal_value)), 16).ToUpper();
+                strtmp = Convert.ToString(Get_Expin_Seg_Value(seg_normal_value), 16).ToUpper();
                 if (strtmp.Length < 2) { strtmp = "0" + strtmp; }
                 textBox_seg_curValue.Text = "0x" + strtmp;
             }
             else
             {
-                strtmp = Convert.ToString(Convert.ToInt64(Get_Expin_Seg_Value(seg_normal_value)), 16).ToUpper();
+                strtmp = Convert.ToString(Get_Expin_Seg_Value(seg_normal_value), 16).ToUpper();
                 if (strtmp.Length < 2) { strtmp = "0" + strtmp; }
                 // The assembly form gets the same leading-0 and H suffix as the DB entries below.
                 textBox_seg_curValue.Text = "0" + strtmp + "H";
@@ -555,7 +551,7 @@ namespace HEX_Converter
                             mytmpbit |= 0x80;
                         }
 
-                        string strtmp1 = Convert.ToString(Convert.ToInt64(Get_Expin_Seg_Value(mytmpbit)), 16).ToUpper();
+                        string strtmp1 = Convert.ToString(Get_Expin_Seg_Value(mytmpbit), 16).ToUpper();
                         // A byte gives at most two hex digits. Padding to two keeps the columns
                         // even, for example 0x5 becomes "05".
                         if (strtmp1.Length < 2) { strtmp1 = "0" + strtmp1; }
@@ -578,7 +574,7 @@ namespace HEX_Converter
                         {
                             mytmpbit |= 0x80;
                         }
-                        string strtmp1 = Convert.ToString(Convert.ToInt64(Get_Expin_Seg_Value(mytmpbit)), 16).ToUpper();
+                        string strtmp1 = Convert.ToString(Get_Expin_Seg_Value(mytmpbit), 16).ToUpper();
                         if (strtmp1.Length < 2) { strtmp1 = "0" + strtmp1; }
 
                         // In the full layout, each entry's comment carries its index and label, so
@@ -667,7 +663,7 @@ namespace HEX_Converter
                             mytmpbit |= 0x80;
                         }
 
-                        string strtmp1 = Convert.ToString(Convert.ToInt64(Get_Expin_Seg_Value(mytmpbit)), 16).ToUpper();
+                        string strtmp1 = Convert.ToString(Get_Expin_Seg_Value(mytmpbit), 16).ToUpper();
                         if (strtmp1.Length < 2) { strtmp1 = "0" + strtmp1; }
 
                         // The leading 0 makes an entry such as FFH read as a number, not a name,
@@ -690,7 +686,7 @@ namespace HEX_Converter
                         {
                             mytmpbit |= 0x80;
                         }
-                        string strtmp1 = Convert.ToString(Convert.ToInt64(Get_Expin_Seg_Value(mytmpbit)), 16).ToUpper();
+                        string strtmp1 = Convert.ToString(Get_Expin_Seg_Value(mytmpbit), 16).ToUpper();
                         if (strtmp1.Length < 2) { strtmp1 = "0" + strtmp1; }
 
                         strtemp += "    DB  0" + strtmp1 + "H  ;[" + i.ToString() + "]  '" + seg_str[i];

@@ -29,7 +29,6 @@ namespace HEX_Converter
                     else
                     {
                         update_button.Text = "有新版本可下载" + versions[0] + " 更新说明:"+ note[0];
-                        FolderBrowserDialog fbl = new FolderBrowserDialog();
                         get_sql_software_file_to_save(versions[0], "HEX Converter " + versions[0].Replace(".", "_") + ".exe");    //已经进行版本检查过,可以直接进行下载了
                     }
                 }
@@ -169,7 +168,7 @@ namespace HEX_Converter
 
                 if (data != null)
                 {
-                    File.WriteAllBytes(down.FileName.ToString(), data);
+                    File.WriteAllBytes(down.FileName, data);
                 }
 
                 connection.Close();
