@@ -346,9 +346,8 @@ namespace HEX_Converter
                 else
                     base_rate = 1;
 
-                // Exactly 24 entries, matching l_v_list. Only values inside [t1, t0] in uH are
-                // collected.
-                for (i = 0; i < 24; i++)
+                // Only values inside [t1, t0] in uH are collected.
+                for (i = 0; i < l_v_list.Length; i++)
                 {
                     if (l_v_list[i] * base_rate >= l_inductor_cal_t1 * 1000000 && l_v_list[i] * base_rate <= l_inductor_cal_t0 * 1000000)
                     {
